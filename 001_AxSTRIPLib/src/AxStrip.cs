@@ -2065,12 +2065,12 @@ namespace AxSTRIPLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.keyDownEventHandler = ((STRIPLib._DStripEvents_KeyDownEventHandler)(Delegate.Combine(this.keyDownEventHandler, value)));
+                this.keyDownEventHandler = ((_DStripEvents_KeyDownEventHandler)(Delegate.Combine(this.keyDownEventHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.keyDownEventHandler = ((STRIPLib._DStripEvents_KeyDownEventHandler)(Delegate.Remove(this.keyDownEventHandler, value)));
+                this.keyDownEventHandler = ((_DStripEvents_KeyDownEventHandler)(Delegate.Remove(this.keyDownEventHandler, value)));
             }
         }
         
@@ -2078,12 +2078,12 @@ namespace AxSTRIPLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.keyPressEventHandler = ((STRIPLib._DStripEvents_KeyPressEventHandler)(Delegate.Combine(this.keyPressEventHandler, value)));
+                this.keyPressEventHandler = ((_DStripEvents_KeyPressEventHandler)(Delegate.Combine(this.keyPressEventHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.keyPressEventHandler = ((STRIPLib._DStripEvents_KeyPressEventHandler)(Delegate.Remove(this.keyPressEventHandler, value)));
+                this.keyPressEventHandler = ((_DStripEvents_KeyPressEventHandler)(Delegate.Remove(this.keyPressEventHandler, value)));
             }
         }
         
@@ -2091,12 +2091,12 @@ namespace AxSTRIPLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.keyUpEventHandler = ((STRIPLib._DStripEvents_KeyUpEventHandler)(Delegate.Combine(this.keyUpEventHandler, value)));
+                this.keyUpEventHandler = ((_DStripEvents_KeyUpEventHandler)(Delegate.Combine(this.keyUpEventHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.keyUpEventHandler = ((STRIPLib._DStripEvents_KeyUpEventHandler)(Delegate.Remove(this.keyUpEventHandler, value)));
+                this.keyUpEventHandler = ((_DStripEvents_KeyUpEventHandler)(Delegate.Remove(this.keyUpEventHandler, value)));
             }
         }
         
@@ -2108,12 +2108,12 @@ namespace AxSTRIPLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.mouseDownEventHandler = ((STRIPLib._DStripEvents_MouseDownEventHandler)(Delegate.Combine(this.mouseDownEventHandler, value)));
+                this.mouseDownEventHandler = ((_DStripEvents_MouseDownEventHandler)(Delegate.Combine(this.mouseDownEventHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.mouseDownEventHandler = ((STRIPLib._DStripEvents_MouseDownEventHandler)(Delegate.Remove(this.mouseDownEventHandler, value)));
+                this.mouseDownEventHandler = ((_DStripEvents_MouseDownEventHandler)(Delegate.Remove(this.mouseDownEventHandler, value)));
             }
         }
         
@@ -2121,12 +2121,12 @@ namespace AxSTRIPLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.mouseMoveEventHandler = ((STRIPLib._DStripEvents_MouseMoveEventHandler)(Delegate.Combine(this.mouseMoveEventHandler, value)));
+                this.mouseMoveEventHandler = ((_DStripEvents_MouseMoveEventHandler)(Delegate.Combine(this.mouseMoveEventHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.mouseMoveEventHandler = ((STRIPLib._DStripEvents_MouseMoveEventHandler)(Delegate.Remove(this.mouseMoveEventHandler, value)));
+                this.mouseMoveEventHandler = ((_DStripEvents_MouseMoveEventHandler)(Delegate.Remove(this.mouseMoveEventHandler, value)));
             }
         }
         
@@ -2134,12 +2134,12 @@ namespace AxSTRIPLib
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                this.mouseUpEventHandler = ((STRIPLib._DStripEvents_MouseUpEventHandler)(Delegate.Combine(this.mouseUpEventHandler, value)));
+                this.mouseUpEventHandler = ((_DStripEvents_MouseUpEventHandler)(Delegate.Combine(this.mouseUpEventHandler, value)));
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                this.mouseUpEventHandler = ((STRIPLib._DStripEvents_MouseUpEventHandler)(Delegate.Remove(this.mouseUpEventHandler, value)));
+                this.mouseUpEventHandler = ((_DStripEvents_MouseUpEventHandler)(Delegate.Remove(this.mouseUpEventHandler, value)));
             }
         }
         
