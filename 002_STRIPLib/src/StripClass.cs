@@ -858,18 +858,25 @@ namespace STRIPLib
     {
         void add_MouseUp(_DStripEvents_MouseUpEventHandler OnMouseUpDelegate);
         void remove_MouseUp(_DStripEvents_MouseUpEventHandler OnMouseUpDelegate);
+
         void add_MouseMove(_DStripEvents_MouseMoveEventHandler OnMouseMoveDelegate);
         void remove_MouseMove(_DStripEvents_MouseMoveEventHandler OnMouseMoveDelegate);
+
         void add_MouseDown(_DStripEvents_MouseDownEventHandler OnMouseDownDelegate);
         void remove_MouseDown(_DStripEvents_MouseDownEventHandler OnMouseDownDelegate);
+
         void add_KeyUp(_DStripEvents_KeyUpEventHandler OnKeyUpDelegate);
         void remove_KeyUp(_DStripEvents_KeyUpEventHandler OnKeyUpDelegate);
+
         void add_KeyPress(_DStripEvents_KeyPressEventHandler OnKeyPressDelegate);
         void remove_KeyPress(_DStripEvents_KeyPressEventHandler OnKeyPressDelegate);
+
         void add_KeyDown(_DStripEvents_KeyDownEventHandler OnKeyDownDelegate);
         void remove_KeyDown(_DStripEvents_KeyDownEventHandler OnKeyDownDelegate);
+
         void add_DblClick(_DStripEvents_DblClickEventHandler OnDblClickDelegate);
         void remove_DblClick(_DStripEvents_DblClickEventHandler OnDblClickDelegate);
+
         void add_Click(_DStripEvents_ClickEventHandler OnClickDelegate);
         void remove_Click(_DStripEvents_ClickEventHandler OnClickDelegate);
     }
