@@ -6,7 +6,6 @@ namespace StripStubs
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using System.Linq;
 
 #pragma warning disable 618
     public class StripConnectionPoint : UCOMIConnectionPointContainer, UCOMIConnectionPoint
@@ -56,7 +55,7 @@ namespace StripStubs
         /// </summary>
         public void Fire(Action<STRIPLib._DStripEvents> raise)
         {
-            foreach (STRIPLib._DStripEvents sink in this.sinks.Values.ToList())
+            foreach (STRIPLib._DStripEvents sink in this.sinks.Values)
             {
                 raise(sink);
             }
