@@ -881,67 +881,40 @@ namespace STRIPLib
         void remove_Click(_DStripEvents_ClickEventHandler OnClickDelegate);
     }
 
-    /// <summary>
-    /// The control's type library is not at hand, so each enumeration below holds only the
-    /// members its name implies, numbered from 0.
-    /// </summary>
+    // No code names a member of these enumerations.
     public enum enumBevelStyle
     {
-        None = 0,
-        Inset = 1,
-        Raised = 2,
     }
 
     public enum enumGridStyle
     {
-        None = 0,
-        Horizontal = 1,
-        Vertical = 2,
-        Both = 3,
     }
 
     public enum enumVariableLineStyle
     {
-        Solid = 0,
-        Dash = 1,
-        Dot = 2,
     }
 
     public enum enumSymbol
     {
-        None = 0,
-        UserDefined = 1,
     }
 
     public enum enumHandleStyle
     {
-        None = 0,
-        Left = 1,
-        Right = 2,
     }
 
     public enum enumCaptionOrientation
     {
-        Horizontal = 0,
-        Vertical = 1,
     }
 
     public enum enumAlignStyle
     {
-        Left = 0,
-        Center = 1,
-        Right = 2,
     }
 
     public enum enumDisplayMode
     {
-        Scroll = 0,
-        Sweep = 1,
     }
 
     public enum enumStampMode
     {
-        Symbol = 0,
-        Text = 1,
     }
 }
