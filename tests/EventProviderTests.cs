@@ -59,6 +59,7 @@ namespace StripTests
             List<string> log = new List<string>();
             _DStripEvents_ClickEventHandler first = () => log.Add("first");
             _DStripEvents_ClickEventHandler second = () => log.Add("second");
+            provider.remove_Click(first);
             provider.add_Click(first);
             provider.add_Click(second);
             provider.add_DblClick(() => log.Add("double"));

@@ -90,6 +90,9 @@ namespace STRIPLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                // No sink list before the first add or after the last remove: nothing to remove.
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int lCount = m_aEventSinkHelpers.Count;
                 // Looping to the count taken before removal holds only because the loop breaks
                 // right after RemoveAt.
@@ -155,6 +158,8 @@ namespace STRIPLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int lCount = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < lCount; index++)
                 {
@@ -213,6 +218,8 @@ namespace STRIPLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int lCount = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < lCount; index++)
                 {
@@ -271,6 +278,8 @@ namespace STRIPLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int lCount = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < lCount; index++)
                 {
@@ -329,6 +338,8 @@ namespace STRIPLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int lCount = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < lCount; index++)
                 {
@@ -387,6 +398,8 @@ namespace STRIPLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int lCount = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < lCount; index++)
                 {
@@ -445,6 +458,8 @@ namespace STRIPLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int lCount = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < lCount; index++)
                 {
@@ -503,6 +518,8 @@ namespace STRIPLib
             System.Threading.Monitor.Enter(this);
             try
             {
+                if (m_aEventSinkHelpers == null)
+                    return;
                 int lCount = m_aEventSinkHelpers.Count;
                 for (int index = 0; index < lCount; index++)
                 {
