@@ -292,7 +292,7 @@ namespace AxSTRIPLib
         /// </summary>
         [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
         [DispId(9)]
-        [ComAliasName("StdType.StdPicture")]
+        [ComAliasName("stdole.StdPicture")]
         public virtual System.Drawing.Image BackPicture
         {
             get
@@ -311,7 +311,7 @@ namespace AxSTRIPLib
                     throw new AxHost.InvalidActiveXStateException("BackPicture", AxHost.ActiveXInvokeKind.PropertySet);
                 }
                 // The Image is converted to an OLE picture before it is handed to the control.
-                this.ocx.BackPicture = ((StdType.StdPicture)(AxHost.GetIPictureFromPicture(value)));
+                this.ocx.BackPicture = ((stdole.StdPicture)(AxHost.GetIPictureFromPicture(value)));
             }
         }
         
@@ -1123,7 +1123,7 @@ namespace AxSTRIPLib
         /// </summary>
         [BrowsableAttribute(true)]
         [DispId(-512)]
-        [ComAliasName("StdType.StdFont")]
+        [ComAliasName("stdole.StdFont")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override System.Drawing.Font Font
         {
@@ -1148,7 +1148,7 @@ namespace AxSTRIPLib
                 if ((this.ocx != null))
                 {
                     // The font is converted to an OLE font before it is given to the control.
-                    this.ocx.Font = ((StdType.StdFont)(AxHost.GetIFontFromFont(value)));
+                    this.ocx.Font = ((stdole.StdFont)(AxHost.GetIFontFromFont(value)));
                 }
             }
         }
@@ -1287,7 +1287,7 @@ namespace AxSTRIPLib
         
         [DesignerSerializationVisibilityAttribute(DesignerSerializationVisibility.Hidden)]
         [DispId(52)]
-        [ComAliasName("StdType.StdPicture")]
+        [ComAliasName("stdole.StdPicture")]
         public virtual System.Drawing.Image TrackBackPicture
         {
             get
@@ -1304,7 +1304,7 @@ namespace AxSTRIPLib
                 {
                     throw new AxHost.InvalidActiveXStateException("TrackBackPicture", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.TrackBackPicture = ((StdType.StdPicture)(AxHost.GetIPictureFromPicture(value)));
+                this.ocx.TrackBackPicture = ((stdole.StdPicture)(AxHost.GetIPictureFromPicture(value)));
             }
         }
         

@@ -108,7 +108,7 @@ namespace STRIPLib
         public virtual extern uint BackColor { get; set; }
 
         [DispId(9)]
-        public virtual extern StdType.StdPicture BackPicture { get; set; }
+        public virtual extern stdole.StdPicture BackPicture { get; set; }
 
         [DispId(10)]
         public virtual extern enumGridStyle Grid { get; set; }
@@ -219,7 +219,7 @@ namespace STRIPLib
         public virtual extern short FontID { get; set; }
 
         [DispId(-512)]
-        public virtual extern StdType.StdFont Font { get; set; }
+        public virtual extern stdole.StdFont Font { get; set; }
 
         [DispId(46)]
         public virtual extern string FontName { get; set; }
@@ -240,7 +240,7 @@ namespace STRIPLib
         public virtual extern bool FontUnderline { get; set; }
 
         [DispId(52)]
-        public virtual extern StdType.StdPicture TrackBackPicture { get; set; }
+        public virtual extern stdole.StdPicture TrackBackPicture { get; set; }
 
         [DispId(53)]
         public virtual extern double TrackSeperation { get; set; }
@@ -490,7 +490,7 @@ namespace STRIPLib
         uint BackColor { get; set; }
 
         [DispId(9)]
-        StdType.StdPicture BackPicture { get; set; }
+        stdole.StdPicture BackPicture { get; set; }
 
         [DispId(10)]
         enumGridStyle Grid { get; set; }
@@ -601,7 +601,7 @@ namespace STRIPLib
         short FontID { get; set; }
 
         [DispId(-512)]
-        StdType.StdFont Font { get; set; }
+        stdole.StdFont Font { get; set; }
 
         [DispId(46)]
         string FontName { get; set; }
@@ -622,7 +622,7 @@ namespace STRIPLib
         bool FontUnderline { get; set; }
 
         [DispId(52)]
-        StdType.StdPicture TrackBackPicture { get; set; }
+        stdole.StdPicture TrackBackPicture { get; set; }
 
         [DispId(53)]
         double TrackSeperation { get; set; }
@@ -768,15 +768,15 @@ namespace STRIPLib
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(-605)]
-        void MouseDown(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseDown(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(-606)]
-        void MouseMove(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
         [DispId(-607)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void MouseUp(short Button, short Shift, [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X, [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
     }
 
     /// <summary>
@@ -786,8 +786,8 @@ namespace STRIPLib
     public delegate void _DStripEvents_MouseUpEventHandler(
         short Button,
         short Shift,
-        [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X,
-        [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X,
+        [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     /// <summary>
     /// Represents the method that will handle the MouseMove event of a _DStripEvents.
@@ -796,8 +796,8 @@ namespace STRIPLib
     public delegate void _DStripEvents_MouseMoveEventHandler(
         short Button,
         short Shift,
-        [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X,
-        [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X,
+        [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     /// <summary>
     /// Represents the method that will handle the MouseDown event of a _DStripEvents.
@@ -806,8 +806,8 @@ namespace STRIPLib
     public delegate void _DStripEvents_MouseDownEventHandler(
         short Button,
         short Shift,
-        [ComAliasName("StdType.OLE_XPOS_PIXELS")] int X,
-        [ComAliasName("StdType.OLE_YPOS_PIXELS")] int Y);
+        [ComAliasName("stdole.OLE_XPOS_PIXELS")] int X,
+        [ComAliasName("stdole.OLE_YPOS_PIXELS")] int Y);
 
     /// <summary>
     /// Represents the method that will handle the KeyUp event of a _DStripEvents.
