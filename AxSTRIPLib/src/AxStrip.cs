@@ -302,7 +302,7 @@ namespace AxSTRIPLib
                     throw new AxHost.InvalidActiveXStateException("BackPicture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
                 // A new Image wrapper is built from the control's OLE picture on each read.
-                return ((System.Drawing.Image)(AxHost.GetPictureFromIPicture(this.ocx.BackPicture)));
+                return AxHost.GetPictureFromIPicture(this.ocx.BackPicture);
             }
             set
             {
@@ -1296,7 +1296,7 @@ namespace AxSTRIPLib
                 {
                     throw new AxHost.InvalidActiveXStateException("TrackBackPicture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(AxHost.GetPictureFromIPicture(this.ocx.TrackBackPicture)));
+                return AxHost.GetPictureFromIPicture(this.ocx.TrackBackPicture);
             }
             set
             {

@@ -43,7 +43,7 @@ namespace STRIPLib
             // A failing HRESULT here surfaces as an exception. m_ConnectionPoint then stays null,
             // so the next add calls Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_Guid, out pCP);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // The list is created only here, so it exists exactly while m_ConnectionPoint is
             // non-null.
             m_aEventSinkHelpers = new ArrayList();
